@@ -3,6 +3,9 @@ using UGameProxy ;
 
 public partial class GameKernel : MonoBehaviour
 {
+    public float KeyWaitTime;
+    public float KeyRepeatTime;
+
     public GameKernel()
     {
         KeyWaitTime = 0.5f;
