@@ -1,5 +1,5 @@
 using UnityEngine;
-using UGameProxy ;
+using UGameProxy;
 
 public partial class GameKernel : MonoBehaviour
 {
